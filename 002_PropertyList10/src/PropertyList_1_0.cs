@@ -196,6 +196,168 @@ namespace PropertyList_1_0 {
     }
     
     /// <summary>
+    /// Wraps a real element; the number is kept as text, with no parsing.
+    /// </summary>
+    public class realType : plistParser.Xml.Node {
+        
+        public realType() {
+            this.SetCollectionParents();
+        }
+        
+        public realType(System.Xml.XmlDocument doc) : 
+                base(doc) {
+            this.SetCollectionParents();
+        }
+        
+        public realType(System.Xml.XmlNode node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public realType(plistParser.Xml.Node node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public plistParser.Types.SchemaString GetValue() {
+            return new plistParser.Types.SchemaString(
+                        Node.GetDomNodeValue(domNode));
+        }
+        
+        public void SetValue(plistParser.Types.ISchemaType newValue) {
+            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+        }
+        
+        public void Assign(plistParser.Types.ISchemaType newValue) {
+            this.SetValue(newValue);
+        }
+        
+        public plistParser.Types.SchemaString Value {
+            get {
+                return new plistParser.Types.SchemaString(
+                            Node.GetDomNodeValue(domNode));
+            }
+            set {
+                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+            }
+        }
+        
+        public override void AdjustPrefix() {
+        }
+        
+        private void SetCollectionParents() {
+        }
+    }
+    
+    /// <summary>
+    /// Wraps a string element, whose text is read and written as it is.
+    /// </summary>
+    public class stringType : plistParser.Xml.Node {
+        
+        public stringType() {
+            this.SetCollectionParents();
+        }
+        
+        public stringType(System.Xml.XmlDocument doc) : 
+                base(doc) {
+            this.SetCollectionParents();
+        }
+        
+        public stringType(System.Xml.XmlNode node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public stringType(plistParser.Xml.Node node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public plistParser.Types.SchemaString GetValue() {
+            return new plistParser.Types.SchemaString(
+                        Node.GetDomNodeValue(domNode));
+        }
+        
+        public void SetValue(plistParser.Types.ISchemaType newValue) {
+            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+        }
+        
+        public void Assign(plistParser.Types.ISchemaType newValue) {
+            this.SetValue(newValue);
+        }
+        
+        public plistParser.Types.SchemaString Value {
+            get {
+                return new plistParser.Types.SchemaString(
+                            Node.GetDomNodeValue(domNode));
+            }
+            set {
+                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+            }
+        }
+        
+        public override void AdjustPrefix() {
+        }
+        
+        private void SetCollectionParents() {
+        }
+    }
+    
+    /// <summary>
+    /// Wraps a true element; like falseType, its value is handled as free text.
+    /// </summary>
+    public class trueType : plistParser.Xml.Node {
+        
+        public trueType() {
+            this.SetCollectionParents();
+        }
+        
+        public trueType(System.Xml.XmlDocument doc) : 
+                base(doc) {
+            this.SetCollectionParents();
+        }
+        
+        public trueType(System.Xml.XmlNode node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public trueType(plistParser.Xml.Node node) : 
+                base(node) {
+            this.SetCollectionParents();
+        }
+        
+        public plistParser.Types.SchemaString GetValue() {
+            return new plistParser.Types.SchemaString(
+                        Node.GetDomNodeValue(domNode));
+        }
+        
+        public void SetValue(plistParser.Types.ISchemaType newValue) {
+            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+        }
+        
+        public void Assign(plistParser.Types.ISchemaType newValue) {
+            this.SetValue(newValue);
+        }
+        
+        public plistParser.Types.SchemaString Value {
+            get {
+                return new plistParser.Types.SchemaString(
+                            Node.GetDomNodeValue(domNode));
+            }
+            set {
+                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+            }
+        }
+        
+        public override void AdjustPrefix() {
+        }
+        
+        private void SetCollectionParents() {
+        }
+    }
+    
+    /// <summary>
     /// Document for property-list files, built with the parameterless constructor and relying on
     /// the base Document for the rest.
     /// </summary>
