@@ -1,5 +1,5 @@
 /*
- * Exposes one XML node of a property list as a date value held as text; every read and write goes
+ * Exposes one XML node of a property list as a data value held as text; every read and write goes
  * through the base class helpers GetDomNodeValue and SetDomNodeValue on domNode. Each constructor
  * passes its argument to the Node base and then calls SetCollectionParents.
  */

@@ -11,7 +11,8 @@ namespace plistParser.Xml
         protected abstract void DeclareNamespaces(Node node);
 
         /// <summary>
-        /// Reads the file and returns its root element, ready to be wrapped. Read without a
+        /// Reads the file and returns its root element, ready to be wrapped. Whitespace is kept, so
+        /// a value of spaces or an empty value is read and saved as the file has it. Read without a
         /// resolver, a DOCTYPE holds an empty internal subset, which Save would write as "[]"; it
         /// is put back as the file has it.
         /// </summary>
@@ -19,6 +20,7 @@ namespace plistParser.Xml
         {
             XmlDocument doc = new XmlDocument();
             doc.XmlResolver = null;
+            doc.PreserveWhitespace = true;
             doc.Load(fileName);
             XmlDocumentType docType = doc.DocumentType;
             if (docType != null && docType.InternalSubset == "")
