@@ -50,11 +50,11 @@ namespace PropertyList_1_0 {
         }
         
         /// <summary>
-        /// The cast to object and ToString convert any ISchemaType to text, so a null newValue
-        /// throws NullReferenceException here and the node is left unchanged.
+        /// ToString converts any ISchemaType to text, so a null newValue throws
+        /// NullReferenceException here and the node is left unchanged.
         /// </summary>
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         /// <summary>
@@ -74,7 +74,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         
@@ -116,7 +116,7 @@ namespace PropertyList_1_0 {
         }
         
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         public void Assign(plistParser.Types.ISchemaType newValue) {
@@ -129,7 +129,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         
@@ -171,7 +171,7 @@ namespace PropertyList_1_0 {
         }
         
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         public void Assign(plistParser.Types.ISchemaType newValue) {
@@ -184,7 +184,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         
@@ -225,7 +225,7 @@ namespace PropertyList_1_0 {
         }
         
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         public void Assign(plistParser.Types.ISchemaType newValue) {
@@ -238,7 +238,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         
@@ -279,7 +279,7 @@ namespace PropertyList_1_0 {
         }
         
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         public void Assign(plistParser.Types.ISchemaType newValue) {
@@ -292,7 +292,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         
@@ -333,7 +333,7 @@ namespace PropertyList_1_0 {
         }
         
         public void SetValue(plistParser.Types.ISchemaType newValue) {
-            Node.SetDomNodeValue(domNode, ((object)(newValue)).ToString());
+            Node.SetDomNodeValue(domNode, newValue.ToString());
         }
         
         public void Assign(plistParser.Types.ISchemaType newValue) {
@@ -346,7 +346,7 @@ namespace PropertyList_1_0 {
                             Node.GetDomNodeValue(domNode));
             }
             set {
-                Node.SetDomNodeValue(domNode, ((object)(value)).ToString());
+                Node.SetDomNodeValue(domNode, value.ToString());
             }
         }
         

@@ -1851,9 +1851,8 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				// The non-generic interface returns the same typed enumerator; the cast is only an
-				// upcast.
-				return (IEnumerator)GetEnumerator();
+				// The non-generic interface returns the same typed enumerator.
+				return GetEnumerator();
 			}
 		}
 		public class keyEnumerator : IEnumerator
@@ -1923,7 +1922,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class arrayEnumerator : IEnumerator
@@ -1979,7 +1978,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class dataEnumerator : IEnumerator
@@ -2036,7 +2035,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class dateEnumerator : IEnumerator
@@ -2092,7 +2091,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class dictEnumerator : IEnumerator
@@ -2150,7 +2149,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class realEnumerator : IEnumerator
@@ -2206,7 +2205,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class integerEnumerator : IEnumerator
@@ -2262,7 +2261,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class string2Enumerator : IEnumerator
@@ -2318,7 +2317,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class true2Enumerator : IEnumerator
@@ -2374,7 +2373,7 @@ namespace PropertyList_1_0
 
 			IEnumerator IEnumerable.GetEnumerator()
 			{
-				return (IEnumerator)GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 		public class false2Enumerator : IEnumerator
