@@ -52,8 +52,7 @@ public class arrayType : Node
       // A new wrapper is built for each child and wires its own collections through its
       // constructor. Its AdjustPrefix repeats this whole method one level down, so nested lists
       // are covered to whatever depth the tree has.
-      arrayType tmpNode = new arrayType(curNode);
-      tmpNode.AdjustPrefix();
+      new arrayType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "data"); nCount++)
     {
@@ -61,57 +60,49 @@ public class arrayType : Node
       InternalAdjustPrefix(curNode, false);
       // The same two steps apply to every other kind: adjust the child node, then let that kind's
       // own class carry the work into the child's contents.
-      dataType tmpNode = new dataType(curNode);
-      tmpNode.AdjustPrefix();
+      new dataType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "date"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", nCount);
       InternalAdjustPrefix(curNode, false);
-      dateType tmpNode = new dateType(curNode);
-      tmpNode.AdjustPrefix();
+      new dateType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "dict"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", nCount);
       InternalAdjustPrefix(curNode, false);
-      dictType tmpNode = new dictType(curNode);
-      tmpNode.AdjustPrefix();
+      new dictType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "real"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", nCount);
       InternalAdjustPrefix(curNode, false);
-      realType tmpNode = new realType(curNode);
-      tmpNode.AdjustPrefix();
+      new realType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "integer"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", nCount);
       InternalAdjustPrefix(curNode, false);
-      integerType tmpNode = new integerType(curNode);
-      tmpNode.AdjustPrefix();
+      new integerType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "string"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", nCount);
       InternalAdjustPrefix(curNode, false);
-      stringType tmpNode = new stringType(curNode);
-      tmpNode.AdjustPrefix();
+      new stringType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "true"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", nCount);
       InternalAdjustPrefix(curNode, false);
-      trueType tmpNode = new trueType(curNode);
-      tmpNode.AdjustPrefix();
+      new trueType(curNode).AdjustPrefix();
     }
     for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "false"); nCount++)
     {
       XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", nCount);
       InternalAdjustPrefix(curNode, false);
-      falseType tmpNode = new falseType(curNode);
-      tmpNode.AdjustPrefix();
+      new falseType(curNode).AdjustPrefix();
     }
   }
 

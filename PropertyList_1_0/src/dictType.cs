@@ -95,16 +95,14 @@ namespace PropertyList_1_0
 				// The child's own prefix is adjusted first, then a wrapper over the same XmlNode
 				// recurses into that child's subtree.
 				InternalAdjustPrefix(curNode, false);
-				keyType tmpkey = new keyType(curNode);
-				tmpkey.AdjustPrefix();
+				new keyType(curNode).AdjustPrefix();
 			}
 			// Arrays are handled only after every key, whatever their positions in the document.
 			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "array"); nCount++)
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", nCount);
 				InternalAdjustPrefix(curNode, false);
-				arrayType tmparray = new arrayType(curNode);
-				tmparray.AdjustPrefix();
+				new arrayType(curNode).AdjustPrefix();
 			}
 			// Same two steps for data children: adjust the node itself, then recurse through a
 			// dataType wrapper.
@@ -112,16 +110,14 @@ namespace PropertyList_1_0
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", nCount);
 				InternalAdjustPrefix(curNode, false);
-				dataType tmpdata = new dataType(curNode);
-				tmpdata.AdjustPrefix();
+				new dataType(curNode).AdjustPrefix();
 			}
 			// Same two steps for date children.
 			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "date"); nCount++)
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", nCount);
 				InternalAdjustPrefix(curNode, false);
-				dateType tmpdate = new dateType(curNode);
-				tmpdate.AdjustPrefix();
+				new dateType(curNode).AdjustPrefix();
 			}
 			// A nested dict recurses through this same method, so the walk reaches dictionaries at
 			// any depth.
@@ -129,24 +125,21 @@ namespace PropertyList_1_0
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", nCount);
 				InternalAdjustPrefix(curNode, false);
-				dictType tmpdict = new dictType(curNode);
-				tmpdict.AdjustPrefix();
+				new dictType(curNode).AdjustPrefix();
 			}
 			// Same two steps for real children.
 			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "real"); nCount++)
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", nCount);
 				InternalAdjustPrefix(curNode, false);
-				realType tmpreal = new realType(curNode);
-				tmpreal.AdjustPrefix();
+				new realType(curNode).AdjustPrefix();
 			}
 			// Same two steps for integer children.
 			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "integer"); nCount++)
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", nCount);
 				InternalAdjustPrefix(curNode, false);
-				integerType tmpinteger = new integerType(curNode);
-				tmpinteger.AdjustPrefix();
+				new integerType(curNode).AdjustPrefix();
 			}
 			// The element name here is string, although the matching accessors below are named
 			// string2.
@@ -154,16 +147,14 @@ namespace PropertyList_1_0
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", nCount);
 				InternalAdjustPrefix(curNode, false);
-				stringType tmpstring = new stringType(curNode);
-				tmpstring.AdjustPrefix();
+				new stringType(curNode).AdjustPrefix();
 			}
 			// The true and false children are handled last, in two separate passes.
 			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "true"); nCount++)
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", nCount);
 				InternalAdjustPrefix(curNode, false);
-				trueType tmptrue = new trueType(curNode);
-				tmptrue.AdjustPrefix();
+				new trueType(curNode).AdjustPrefix();
 			}
 			// Last pass, over false children; after it, every kind in the content model has been
 			// visited.
@@ -171,8 +162,7 @@ namespace PropertyList_1_0
 			{
 				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", nCount);
 				InternalAdjustPrefix(curNode, false);
-				falseType tmpfalse = new falseType(curNode);
-				tmpfalse.AdjustPrefix();
+				new falseType(curNode).AdjustPrefix();
 			}
 			return;
 		}

@@ -150,8 +150,7 @@ public class plistType : plistParser.Xml.Node {
 	public int GetversionCount() {
 		// Queried from the DOM on every call, so it reflects adds and removes made since the last
 		// read.
-		int count = DomChildCount(NodeType.Attribute, "", "version");
-		return count;
+		return (DomChildCount(NodeType.Attribute, "", "version"));
 	}
 
 	public int versionCount {
@@ -163,8 +162,7 @@ public class plistType : plistParser.Xml.Node {
 	// Has(Attribute) ACCESSOR
 	public bool Hasversion() {
 		// Tests for the attribute directly instead of going through versionCount.
-		bool has = HasDomChild(NodeType.Attribute, "", "version");
-		return has;
+		return (HasDomChild(NodeType.Attribute, "", "version"));
 	}
 
 	// version GETTER
@@ -272,8 +270,7 @@ public class plistType : plistParser.Xml.Node {
 	public int GetarrayCount() {
 		// Counts only element children named array in the empty namespace, and queries the DOM on
 		// every call.
-		int count = DomChildCount(NodeType.Element, "", "array");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "array"));
 	}
 
 	public int arrayCount {
@@ -284,8 +281,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasarray() {
-		bool has = HasDomChild(NodeType.Element, "", "array");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "array"));
 	}
 
 	// array GETTER
@@ -388,8 +384,7 @@ public class plistType : plistParser.Xml.Node {
 	// dataCount ACCESSOR
 	public int GetdataCount() {
 		// Counts only data elements, re-reading the DOM on every call.
-		int count = DomChildCount(NodeType.Element, "", "data");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "data"));
 	}
 
 	public int dataCount {
@@ -400,8 +395,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasdata() {
-		bool has = HasDomChild(NodeType.Element, "", "data");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "data"));
 	}
 
 	// data GETTER
@@ -499,8 +493,7 @@ public class plistType : plistParser.Xml.Node {
 	// dateCount ACCESSOR
 	public int GetdateCount() {
 		// A live count of elements named date.
-		int count = DomChildCount(NodeType.Element, "", "date");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "date"));
 	}
 
 	public int dateCount {
@@ -511,8 +504,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasdate() {
-		bool has = HasDomChild(NodeType.Element, "", "date");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "date"));
 	}
 
 	// date GETTER
@@ -609,8 +601,7 @@ public class plistType : plistParser.Xml.Node {
 	public int GetdictCount() {
 		// A live count of dict elements directly under this node; the count does not include dicts
 		// nested inside them.
-		int count = DomChildCount(NodeType.Element, "", "dict");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "dict"));
 	}
 
 	public int dictCount {
@@ -621,8 +612,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasdict() {
-		bool has = HasDomChild(NodeType.Element, "", "dict");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "dict"));
 	}
 
 	// dict GETTER
@@ -719,8 +709,7 @@ public class plistType : plistParser.Xml.Node {
 	// realCount ACCESSOR
 	public int GetrealCount() {
 		// A live count of real elements.
-		int count = DomChildCount(NodeType.Element, "", "real");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "real"));
 	}
 
 	public int realCount {
@@ -731,8 +720,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasreal() {
-		bool has = HasDomChild(NodeType.Element, "", "real");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "real"));
 	}
 
 	// real GETTER
@@ -827,8 +815,7 @@ public class plistType : plistParser.Xml.Node {
 	// integerCount ACCESSOR
 	public int GetintegerCount() {
 		// A live count of integer elements, kept separate from reals.
-		int count = DomChildCount(NodeType.Element, "", "integer");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "integer"));
 	}
 
 	public int integerCount {
@@ -839,8 +826,7 @@ public class plistType : plistParser.Xml.Node {
 
 	// Has(Element) ACCESSOR
 	public bool Hasinteger() {
-		bool has = HasDomChild(NodeType.Element, "", "integer");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "integer"));
 	}
 
 	// integer GETTER
@@ -935,8 +921,7 @@ public class plistType : plistParser.Xml.Node {
 
 	public int Getstring2Count() {
 		// The element name is string, not string2.
-		int count = DomChildCount(NodeType.Element, "", "string");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "string"));
 	}
 
 	public int string2Count {
@@ -946,8 +931,7 @@ public class plistType : plistParser.Xml.Node {
 	}
 
 	public bool Hasstring2() {
-		bool has = HasDomChild(NodeType.Element, "", "string");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "string"));
 	}
 
 	/// <summary>
@@ -1036,8 +1020,7 @@ public class plistType : plistParser.Xml.Node {
 
 	public int Gettrue2Count() {
 		// A live count of true elements; each one stands for a single boolean value.
-		int count = DomChildCount(NodeType.Element, "", "true");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "true"));
 	}
 
 	public int true2Count {
@@ -1047,8 +1030,7 @@ public class plistType : plistParser.Xml.Node {
 	}
 
 	public bool Hastrue2() {
-		bool has = HasDomChild(NodeType.Element, "", "true");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "true"));
 	}
 
 	public trueType Gettrue2At(int index) {
@@ -1135,8 +1117,7 @@ public class plistType : plistParser.Xml.Node {
 
 	public int Getfalse2Count() {
 		// Counts false elements only; true elements are counted separately by true2Count.
-		int count = DomChildCount(NodeType.Element, "", "false");
-		return count;
+		return (DomChildCount(NodeType.Element, "", "false"));
 	}
 
 	public int false2Count {
@@ -1146,8 +1127,7 @@ public class plistType : plistParser.Xml.Node {
 	}
 
 	public bool Hasfalse2() {
-		bool has = HasDomChild(NodeType.Element, "", "false");
-		return has;
+		return (HasDomChild(NodeType.Element, "", "false"));
 	}
 
 	public falseType Getfalse2At(int index) {
