@@ -43,9 +43,9 @@ public class arrayType : Node
   {
     // The bound is re-read on every pass, so it tracks the DOM as it stands after each child is
     // handled.
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "array"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "array"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", i);
       // The child node is adjusted before its wrapper descends, so an element is always handled
       // before its own children.
       InternalAdjustPrefix(curNode, false);
@@ -54,53 +54,53 @@ public class arrayType : Node
       // are covered to whatever depth the tree has.
       new arrayType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "data"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "data"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", i);
       InternalAdjustPrefix(curNode, false);
       // The same two steps apply to every other kind: adjust the child node, then let that kind's
       // own class carry the work into the child's contents.
       new dataType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "date"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "date"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", i);
       InternalAdjustPrefix(curNode, false);
       new dateType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "dict"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "dict"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", i);
       InternalAdjustPrefix(curNode, false);
       new dictType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "real"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "real"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", i);
       InternalAdjustPrefix(curNode, false);
       new realType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "integer"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "integer"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", i);
       InternalAdjustPrefix(curNode, false);
       new integerType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "string"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "string"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", i);
       InternalAdjustPrefix(curNode, false);
       new stringType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "true"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "true"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", i);
       InternalAdjustPrefix(curNode, false);
       new trueType(curNode).AdjustPrefix();
     }
-    for (int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "false"); nCount++)
+    for (int i = 0; i < DomChildCount(NodeType.Element, "", "false"); i++)
     {
-      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", nCount);
+      XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", i);
       InternalAdjustPrefix(curNode, false);
       new falseType(curNode).AdjustPrefix();
     }

@@ -88,79 +88,79 @@ namespace PropertyList_1_0
 			// Children are handled one kind at a time: all keys first, then arrays, and so on down
 			// to false. A key that follows an array in the document is therefore still handled
 			// before that array. The loop bound is read from the DOM again on each pass, and
-			// nCount picks the nth child of the current kind only.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "key"); nCount++)
+			// the index i picks the nth child of the current kind only.
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "key"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "key", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "key", i);
 				// The child's own prefix is adjusted first, then a wrapper over the same XmlNode
 				// recurses into that child's subtree.
 				InternalAdjustPrefix(curNode, false);
 				new keyType(curNode).AdjustPrefix();
 			}
 			// Arrays are handled only after every key, whatever their positions in the document.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "array"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "array"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", i);
 				InternalAdjustPrefix(curNode, false);
 				new arrayType(curNode).AdjustPrefix();
 			}
 			// Same two steps for data children: adjust the node itself, then recurse through a
 			// dataType wrapper.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "data"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "data"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", i);
 				InternalAdjustPrefix(curNode, false);
 				new dataType(curNode).AdjustPrefix();
 			}
 			// Same two steps for date children.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "date"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "date"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", i);
 				InternalAdjustPrefix(curNode, false);
 				new dateType(curNode).AdjustPrefix();
 			}
 			// A nested dict recurses through this same method, so the walk reaches dictionaries at
 			// any depth.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "dict"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "dict"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", i);
 				InternalAdjustPrefix(curNode, false);
 				new dictType(curNode).AdjustPrefix();
 			}
 			// Same two steps for real children.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "real"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "real"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", i);
 				InternalAdjustPrefix(curNode, false);
 				new realType(curNode).AdjustPrefix();
 			}
 			// Same two steps for integer children.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "integer"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "integer"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", i);
 				InternalAdjustPrefix(curNode, false);
 				new integerType(curNode).AdjustPrefix();
 			}
 			// The element name here is string, although the matching accessors below are named
 			// string2.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "string"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "string"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", i);
 				InternalAdjustPrefix(curNode, false);
 				new stringType(curNode).AdjustPrefix();
 			}
 			// The true and false children are handled last, in two separate passes.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "true"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "true"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", i);
 				InternalAdjustPrefix(curNode, false);
 				new trueType(curNode).AdjustPrefix();
 			}
 			// Last pass, over false children; after it, every kind in the content model has been
 			// visited.
-			for(int nCount = 0; nCount < DomChildCount(NodeType.Element, "", "false"); nCount++)
+			for(int i = 0; i < DomChildCount(NodeType.Element, "", "false"); i++)
 			{
-				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", nCount);
+				XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", i);
 				InternalAdjustPrefix(curNode, false);
 				new falseType(curNode).AdjustPrefix();
 			}

@@ -64,58 +64,58 @@ public class plistType : plistParser.Xml.Node {
 		// so the whole subtree is handled recursively. The attribute has nothing beneath it to
 		// descend into.
 		for (int i = 0; i < DomChildCount(NodeType.Attribute, "", "version"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Attribute, "", "version", i);
-			InternalAdjustPrefix(DomNode, false);
+			XmlNode curNode = GetDomChildAt(NodeType.Attribute, "", "version", i);
+			InternalAdjustPrefix(curNode, false);
 		}
 		// The loop bound is re-read from the DOM on every pass rather than being taken once before
 		// the loop.
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "array"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "array", i);
-			InternalAdjustPrefix(DomNode, false);
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "array", i);
+			InternalAdjustPrefix(curNode, false);
 			// A short-lived arrayType around the same node carries the adjustment into the array's
 			// own children; the wrapper is dropped after the call.
-			new arrayType(DomNode).AdjustPrefix();
+			new arrayType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "data"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "data", i);
-			InternalAdjustPrefix(DomNode, false);
-			new dataType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "data", i);
+			InternalAdjustPrefix(curNode, false);
+			new dataType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "date"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "date", i);
-			InternalAdjustPrefix(DomNode, false);
-			new dateType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "date", i);
+			InternalAdjustPrefix(curNode, false);
+			new dateType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "dict"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "dict", i);
-			InternalAdjustPrefix(DomNode, false);
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "dict", i);
+			InternalAdjustPrefix(curNode, false);
 			// Dictionaries recurse like arrays, so nested values inside them are adjusted as well.
-			new dictType(DomNode).AdjustPrefix();
+			new dictType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "real"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "real", i);
-			InternalAdjustPrefix(DomNode, false);
-			new realType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "real", i);
+			InternalAdjustPrefix(curNode, false);
+			new realType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "integer"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "integer", i);
-			InternalAdjustPrefix(DomNode, false);
-			new integerType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "integer", i);
+			InternalAdjustPrefix(curNode, false);
+			new integerType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "string"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "string", i);
-			InternalAdjustPrefix(DomNode, false);
-			new stringType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "string", i);
+			InternalAdjustPrefix(curNode, false);
+			new stringType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "true"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "true", i);
-			InternalAdjustPrefix(DomNode, false);
-			new trueType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "true", i);
+			InternalAdjustPrefix(curNode, false);
+			new trueType(curNode).AdjustPrefix();
 		}
 		for (int i = 0; i < DomChildCount(NodeType.Element, "", "false"); i++) {
-			XmlNode DomNode = GetDomChildAt(NodeType.Element, "", "false", i);
-			InternalAdjustPrefix(DomNode, false);
-			new falseType(DomNode).AdjustPrefix();
+			XmlNode curNode = GetDomChildAt(NodeType.Element, "", "false", i);
+			InternalAdjustPrefix(curNode, false);
+			new falseType(curNode).AdjustPrefix();
 		}
 	}
 
